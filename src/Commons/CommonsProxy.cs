@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using sisDajSeloWS.br.jus.selvevel.eselodes.Exceptions;
 
 namespace sisDajSeloWS.br.jus.selvevel.eselodes.Commons
 {

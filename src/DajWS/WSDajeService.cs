@@ -1,5 +1,6 @@
 namespace sisDajSeloWS.br.jus.selvevel.eselodes.DajWS {
     using System.Diagnostics;
+    using sisDajSeloWS.br.jus.selvevel.eselodes.ParametrosWS;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5494")]

@@ -6,9 +6,7 @@ using System.Net.Security;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-using sisDajSeloWS.br.jus.selvevel.eselodes.Exceptions;
 using sisDajSeloWS.br.jus.selvevel.eselodes.Commons;
-using sisDajSeloWS.br.jus.selvevel.eselodes.Reports;
 using sisDajSeloWS.br.jus.selvevel.eselodes.Tools;
 
 namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods

@@ -1,5 +1,6 @@
 namespace sisDajSeloWS.br.jus.selvevel.eselodes.SeloWS {
     using System.Xml.Serialization;
+    using sisDajSeloWS.br.jus.selvevel.eselodes.DajWS;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5494")]
     [System.SerializableAttribute()]
