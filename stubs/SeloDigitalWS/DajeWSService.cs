@@ -54,13 +54,13 @@ namespace SeloDigitalWS
         /// <summary>Valor do ato vezes a quantidade, mais os atos adicionais; zero quando gratuito ou isento.</summary>
         Daje Emitir(XElement a, string tipo)
         {
-            Linha ato = Ato((string)a.Element("codigoTipoAto"));
+            Linha ato = Ato((string)a.Element("codigoTipoAto"), 400);
             int qtde = (int?)a.Element("qtde") ?? 0;
             if (qtde <= 0)
                 throw new Falha(400, "Quantidade inválida");
             decimal valor = ato.Valor * qtde;
             foreach (XElement adicional in a.Elements("atosAdicionais"))
-                valor += Ato((string)adicional.Element("codigo")).Valor * ((int?)adicional.Element("quantidade") ?? 1);
+                valor += Ato((string)adicional.Element("codigo"), 400).Valor * ((int?)adicional.Element("quantidade") ?? 1);
             if ((bool?)a.Element("gratuito") == true || (bool?)a.Element("isento") == true)
                 valor = 0;
             return Novo((int)(long)a.Element("codigoCartorio"), ato.Codigo, qtde, ato.Valor, valor, tipo);

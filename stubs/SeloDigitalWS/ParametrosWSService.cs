@@ -51,11 +51,11 @@ namespace SeloDigitalWS
             return Tabela.Where(l => l.Tipo == tipo);
         }
 
-        static Linha Ato(string codigo)
+        static Linha Ato(string codigo, int falha = 404)
         {
             Linha ato = Linhas("ato").FirstOrDefault(l => l.Codigo == codigo);
             if (ato == null)
-                throw new Falha(404, "Ato " + codigo + " não encontrado");
+                throw new Falha(falha, "Ato " + codigo + " não encontrado");
             return ato;
         }
 

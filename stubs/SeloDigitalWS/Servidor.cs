@@ -2,6 +2,7 @@
 // memória, os envelopes SOAP que os clientes da biblioteca sisDajSeloWS enviam.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
@@ -103,10 +104,15 @@ namespace SeloDigitalWS
                 }
                 using (HttpListenerResponse resposta = contexto.Response)
                 {
-                    XElement envelope = Responder(XDocument.Load(contexto.Request.InputStream).Root);
+                    string pedido;
+                    using (StreamReader leitor = new StreamReader(contexto.Request.InputStream, contexto.Request.ContentEncoding))
+                        pedido = leitor.ReadToEnd();
+                    XElement envelope = Responder(XElement.Parse(pedido));
                     byte[] corpo = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
                     resposta.StatusCode = envelope.Descendants(Soap + "Fault").Any() ? 500 : 200;
                     resposta.ContentType = "text/xml; charset=utf-8";
+                    resposta.ContentLength64 = corpo.Length;
+                    resposta.KeepAlive = false;   // o HttpWebRequest do Mono reaproveita mal conexões mantidas
                     resposta.OutputStream.Write(corpo, 0, corpo.Length);
                 }
             }
