@@ -176,43 +176,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.DajWS {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://request.ws.selodigital.selvevel.jus.br")]
-    public partial class consultarStatusDajeRequest : baseRequest {
-        
-        private string codigoEmissorField;
-        
-        private string numeroSequencialDajField;
-        
-        private string serieDajField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string codigoEmissor {
-            get {
-                return this.codigoEmissorField;
-            }
-            set {
-                this.codigoEmissorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string numeroSequencialDaj {
-            get {
-                return this.numeroSequencialDajField;
-            }
-            set {
-                this.numeroSequencialDajField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string serieDaj {
-            get {
-                return this.serieDajField;
-            }
-            set {
-                this.serieDajField = value;
-            }
-        }
+    public partial class consultarStatusDajeRequest : consultarDAJERequest {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5494")]
