@@ -1,4 +1,5 @@
 using System;
+using SeloDigitalWS;
 using sisDajSeloWS.br.jus.selvevel.eselodes.Methods;
 using Xunit;
 
@@ -7,9 +8,6 @@ namespace sisDajSeloWS.Tests
     [Collection("Servidor")]
     public class PedidoRequestsTests
     {
-        // status dos pedidos no servidor
-        const int Aberto = 1, Recebido = 2, Extraviado = 3, Recusado = 4, Cancelado = 5;
-
         /// <summary>Quantos pedidos a consulta devolve com esses filtros.</summary>
         static int Consultar(int codigo = 0, int status = 0, DateTime dataInicial = default(DateTime), DateTime dataFinal = default(DateTime))
         {
@@ -51,45 +49,45 @@ namespace sisDajSeloWS.Tests
         {
             int codigo = NovoPedido();
 
-            Assert.Equal(1, Consultar(codigo, Aberto, DateTime.Today, DateTime.Today));
+            Assert.Equal(1, Consultar(codigo, Servidor.PedidoAberto, DateTime.Today, DateTime.Today));
         }
 
         [Fact]
         public void ConsultarPedidoSelo_filtra_por_codigo_status_e_data()
         {
             int primeiro = NovoPedido(), segundo = NovoPedido();
-            int abertos = Consultar(status: Aberto);
+            int abertos = Consultar(status: Servidor.PedidoAberto);
             PedidoRequests cancelamento = Criar.Pedido();
             cancelamento.CodigoPedido = primeiro;
             cancelamento.cancelarPedido();
 
             Assert.Equal(1, Consultar(segundo));
-            Assert.Equal(abertos - 1, Consultar(status: Aberto));
-            Assert.Equal(1, Consultar(primeiro, Cancelado, DateTime.Today, DateTime.Today));
+            Assert.Equal(abertos - 1, Consultar(status: Servidor.PedidoAberto));
+            Assert.Equal(1, Consultar(primeiro, Servidor.PedidoCancelado, DateTime.Today, DateTime.Today));
         }
 
         [Fact]
         public void ConfirmarRecebimentoPedidoSelo_fecha_como_recebido()
         {
-            Fechar(p => p.confirmarRecebimentoPedidoSelo(), Recebido);
+            Fechar(p => p.confirmarRecebimentoPedidoSelo(), Servidor.PedidoRecebido);
         }
 
         [Fact]
         public void ExtraviarPedido_fecha_como_extraviado()
         {
-            Fechar(p => p.extraviarPedido(), Extraviado);
+            Fechar(p => p.extraviarPedido(), Servidor.PedidoExtraviado);
         }
 
         [Fact]
         public void RecusarPedido_fecha_como_recusado()
         {
-            Fechar(p => p.recusarPedido(), Recusado);
+            Fechar(p => p.recusarPedido(), Servidor.PedidoRecusado);
         }
 
         [Fact]
         public void CancelarPedido_fecha_como_cancelado()
         {
-            Fechar(p => p.cancelarPedido(), Cancelado);
+            Fechar(p => p.cancelarPedido(), Servidor.PedidoCancelado);
         }
 
         [Fact]
