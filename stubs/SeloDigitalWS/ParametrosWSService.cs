@@ -62,21 +62,21 @@ namespace SeloDigitalWS
         object ConsultarAtosVinculados(XElement a)
         {
             Linha ato = Ato((string)a.Element("codigoAto"));
-            return Linhas("vinculado").Where(l => l.Ato == ato.Codigo)
-                .Select(l => Ok(E("atoVinculado", Ato(l.Codigo).Descricao), E("codigoAtoVinculado", l.Codigo))).ToList();
+            return Itens(Linhas("vinculado").Where(l => l.Ato == ato.Codigo)
+                .Select(l => Ok(E("atoVinculado", Ato(l.Codigo).Descricao), E("codigoAtoVinculado", l.Codigo))), "Nenhum ato vinculado encontrado");
         }
 
         object ConsultarNota(XElement a)
         {
             bool valorDeclarado = (string)a.Element("atoComValorDeclarado") == "1";
-            return Linhas("nota").Where(l => l.Atribuicao == (string)a.Element("atribuicao") && l.ValorDeclarado == valorDeclarado)
-                .Select(l => Ok(Nota(l), E("atribuicao", l.Atribuicao))).ToList();
+            return Itens(Linhas("nota").Where(l => l.Atribuicao == (string)a.Element("atribuicao") && l.ValorDeclarado == valorDeclarado)
+                .Select(l => Ok(Nota(l), E("atribuicao", l.Atribuicao))), "Nenhuma nota encontrada");
         }
 
         object ConsultarNotasPorAto(XElement a)
         {
             Linha ato = Ato((string)a.Element("codigoAto"));
-            return Linhas("nota").Where(l => l.Ato == ato.Codigo).Select(l => Ok(Nota(l))).ToList();
+            return Itens(Linhas("nota").Where(l => l.Ato == ato.Codigo).Select(l => Ok(Nota(l))), "Nenhuma nota encontrada");
         }
 
         static object[] Nota(Linha l)

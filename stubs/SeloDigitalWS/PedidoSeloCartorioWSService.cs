@@ -33,15 +33,15 @@ namespace SeloDigitalWS
             return Ok();
         }
 
-        /// <summary>Pedidos com o código, o status e a data no intervalo pedidos; 0 ou data não informada casa com todos.</summary>
+        /// <summary>Pedidos com o código, o status e a data no intervalo pedidos; 0 ou data não informada casa com todos; nenhum, 404.</summary>
         object ConsultarPedidoSelo(XElement a)
         {
             int codigo = (int?)a.Element("codigoPedido") ?? 0, status = (int?)a.Element("status") ?? 0;
             DateTime inicial = (DateTime?)a.Element("dataInicial") ?? DateTime.MinValue;
             DateTime final = (DateTime?)a.Element("dataFinal") ?? DateTime.MinValue;
-            return Ok(_pedidos.Where(p => (codigo == 0 || p.Codigo == codigo) && (status == 0 || p.Status == status)
+            return Ok(Itens(_pedidos.Where(p => (codigo == 0 || p.Codigo == codigo) && (status == 0 || p.Status == status)
                     && (inicial == DateTime.MinValue || p.Data.Date >= inicial.Date) && (final == DateTime.MinValue || p.Data.Date <= final.Date))
-                .Select(p => new XElement("pedidoSeloList", E("codigoRetorno", 200))));
+                .Select(p => new XElement("pedidoSeloList", E("codigoRetorno", 200))), "Nenhum pedido encontrado"));
         }
 
         object FecharPedido(XElement a, int status)

@@ -29,6 +29,12 @@ namespace SeloDigitalWS
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Ws = "http://ws.selodigital.selvevel.jus.br/";
 
+        // A biblioteca lê a lista destas operações antes do código de retorno: a recusa leva um item vazio dela.
+        static readonly Dictionary<string, string> Listas = new Dictionary<string, string>
+        {
+            { "consultarJusficativasDaj", "justificativas" }, { "consultarPedidoSelo", "pedidoSeloList" },
+        };
+
         readonly HttpListener _listener = new HttpListener();
         readonly Dictionary<string, Func<XElement, object>> _operacoes;
         readonly string _login;
@@ -136,14 +142,12 @@ namespace SeloDigitalWS
                     throw new Falha(401, "Usuário ou senha inválidos");
                 resultado = tratar(argumento);
             }
-            catch (Falha falha)
+            catch (Exception erro)
             {
-                resultado = Retorno(falha.Codigo, falha.Message);
-            }
-            catch (Exception)
-            {
-                // valor ausente, fora de formato ou fora de faixa
-                resultado = Retorno(400, "Parâmetro inválido: formato ou valor inválido passado no request");
+                // uma Falha, ou um valor ausente, fora de formato ou fora de faixa
+                Falha falha = erro as Falha ?? new Falha(400, "Parâmetro inválido: formato ou valor inválido passado no request");
+                string lista;
+                resultado = Retorno(falha.Codigo, falha.Message, Listas.TryGetValue(operacao.Name.LocalName, out lista) ? new XElement(lista) : null);
             }
             return Envelope(new XElement(Ws + (operacao.Name.LocalName + "Response"), new XAttribute(XNamespace.Xmlns + "ns2", Ws), resultado));
         }
@@ -165,6 +169,15 @@ namespace SeloDigitalWS
         static XElement Ok(params object[] campos)
         {
             return Retorno(200, null, campos);
+        }
+
+        /// <summary>Os itens de uma lista; sem nenhum, a recusa 404 com a mensagem dada.</summary>
+        static List<XElement> Itens(IEnumerable<XElement> itens, string nenhum)
+        {
+            List<XElement> lista = itens.ToList();
+            if (lista.Count == 0)
+                throw new Falha(404, nenhum);
+            return lista;
         }
 
         /// <summary>Elemento com o valor no formato XML (datas, decimais, lógicos); omitido quando o valor é nulo.</summary>

@@ -80,6 +80,8 @@ namespace sisDajSeloWS.Tests
             Assert.Equal(401, parametros.consultaAtosVinculados().Retorno.CodigoRetorno);
             Assert.Equal("Usuário ou senha inválidos", parametros.Retorno.MsgErro);
             Assert.Equal("", parametros.RetornoXml);
+            Assert.Equal(401, parametros.justificativasDaj().Retorno.CodigoRetorno);
+            Assert.Empty(Criar.Itens(parametros.RetornoXml));
         }
 
         [Fact]

@@ -107,6 +107,9 @@ namespace sisDajSeloWS.Tests
             inexistente.CodigoPedido = 99999;
             Assert.Equal(404, inexistente.cancelarPedido().Retorno.CodigoRetorno);
             Assert.Equal("Pedido 99999 não encontrado", inexistente.Retorno.MsgErro);
+            Assert.Equal(404, inexistente.consultarPedidoSelo().Retorno.CodigoRetorno);
+            Assert.Equal("Nenhum pedido encontrado", inexistente.Retorno.MsgErro);
+            Assert.Empty(Criar.Itens(inexistente.RetornoXml));
         }
 
         [Fact]
