@@ -171,6 +171,9 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 		}
 
 		private void validaConsultaAtosVinculados() {
+			if (String.IsNullOrEmpty(_dadosParametros.CodigoAto)) {
+				throw new Exception("O código do ato deve ser informado");
+			}
 			if (_dadosUser.LoginClient == 0) {
 				throw new Exception("Login não permitido");
 			}
@@ -211,6 +214,9 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 		}
 
 		private void validaConsultarNotaPorAto() {
+			if (String.IsNullOrEmpty(_dadosParametros.CodigoAto)) {
+				throw new Exception("O código do ato deve ser informado");
+			}
 			if (_dadosUser.LoginClient == 0) {
 				throw new Exception("Login não permitido");
 			}
@@ -272,7 +278,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 			try {
 				parametroResponse = (ParametrosWS.justificativaDajResponse)(parametroJustificativaDaj.consultarJusficativasDaj(parametroRequest));
 
-				System.Collections.ArrayList  list = new System.Collections.ArrayList(parametroResponse.justificativas); //obter a lista de resultados
+				System.Collections.ArrayList  list = new System.Collections.ArrayList(parametroResponse.justificativas ?? new ParametrosWS.justificativaDajTransientResponse[0]); //obter a lista de resultados
 				_retorno.CodigoRetorno = int.Parse (parametroResponse.codigoRetorno);
 				_retorno.MsgErro = parametroResponse.msgErro;
 				using (System.IO.StringWriter writerXML = new System.IO.StringWriter()){
@@ -338,10 +344,10 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 						xmlObj.WriteWhitespace("\n");
 						foreach(ParametrosWS.consultarAtosVinculadosResponse returnService in list) {
 							ParametrosWS.consultarAtosVinculadosResponse returnData = (ParametrosWS.consultarAtosVinculadosResponse) returnService;
+							_retorno.CodigoRetorno = int.Parse (returnData.codigoRetorno);
+							_retorno.MsgErro = returnData.msgErro;
 							if (returnData.codigoAtoVinculadoSpecified == false) {
 								sucesso = false;
-								_retorno.CodigoRetorno = int.Parse (returnData.codigoRetorno);
-								_retorno.MsgErro = returnData.msgErro;
 							}else{
 								xmlObj.WriteStartElement("return");
 								xmlObj.WriteElementString("atoVinculado",returnData.atoVinculado);

@@ -208,7 +208,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             {
                 pedidoResponse = pedidoService.consultarPedidoSelo(pedidoResquest);
 
-                ArrayList arrayPedidoResponse = new ArrayList(pedidoResponse.pedidoSeloList);
+                ArrayList arrayPedidoResponse = new ArrayList(pedidoResponse.pedidoSeloList ?? new sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.consultarPedidoSeloByCartorioAndStatusResponse[0]);
 
                 _retorno.CodigoRetorno = int.Parse(pedidoResponse.codigoRetorno);
                 _retorno.MsgErro = pedidoResponse.msgErro;

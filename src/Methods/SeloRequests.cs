@@ -667,7 +667,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             if (String.IsNullOrEmpty(_selo.NomeParte))
                 throw new System.Exception("O(s) nome(s) da(s) parte(s) deve(m) ser informado(s), separados por PIPE '|' ");
 
-            if (String.IsNullOrEmpty(_selo.Selos))
+            if (String.IsNullOrEmpty(_selo.Selos) || _selo.Selos.Split('|').Length != _selo.NomeParte.Split('|').Length)
                 throw new System.Exception("O(s) selos(s) da(s) parte(s) deve(m) ser informado(s), separados por PIPE '|' (quantidade idêntica aos nomes) ");
 
             if (_dadosUser.LoginClient == 0)
@@ -693,7 +693,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             if (String.IsNullOrEmpty(_selo.NomeParte))
                 throw new System.Exception("O(s) nome(s) da(s) parte(s) deve(m) ser informado(s), separados por PIPE '|' ");
 
-            if (String.IsNullOrEmpty(_selo.Selos))
+            if (String.IsNullOrEmpty(_selo.Selos) || _selo.Selos.Split('|').Length != _selo.NomeParte.Split('|').Length)
                 throw new System.Exception("O(s) selos(s) da(s) parte(s) deve(m) ser informado(s), separados por PIPE '|' (quantidade idêntica aos nomes) ");
 
             if (_dadosUser.LoginClient == 0)
@@ -739,7 +739,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
         private void validagEstoqueSelo()
         {
 
-            if (String.IsNullOrEmpty(_selo.SequenciaSelos))
+            if (String.IsNullOrEmpty(_selo.SequenciaSelos) || Array.Exists(_selo.SequenciaSelos.Split('|'), s => s.Split(';').Length < 3))
                 throw new System.Exception("O(s) selos(s) em sequência deve(m) ser informado(s), separados por PIPE '|' para a sequência e ';' para inicial, final e tipo " + "\r\n Ex de duas sequências: '000000;111111;1|111112;222222;2... ... ...");
 
             if (_dadosUser.LoginClient == 0)
@@ -803,6 +803,15 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
             if (String.IsNullOrEmpty(_selo.MotivoCancelamento))
                 throw new System.Exception("Motivo do Cancelamento deve ser Especificado");
+
+            if (_dadosUser.LoginClient == 0)
+                throw new System.Exception("Login não permitido");
+
+            if (_dadosUser.SenhaClient == null)
+                throw new System.Exception("Senha não informada");
+
+            if (_dadosUser.SenhaClient.Trim().Length == 0)
+                throw new System.Exception("Senha não informada");
 
             if (_dadosProxy.UsaProxy)
             {
