@@ -276,7 +276,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 
 			System.Net.ServicePointManager.Expect100Continue = false;
 			try {
-				parametroResponse = (ParametrosWS.justificativaDajResponse)(parametroJustificativaDaj.consultarJusficativasDaj(parametroRequest));
+				parametroResponse = parametroJustificativaDaj.consultarJusficativasDaj(parametroRequest);
 
 				System.Collections.ArrayList  list = new System.Collections.ArrayList(parametroResponse.justificativas ?? new ParametrosWS.justificativaDajTransientResponse[0]); //obter a lista de resultados
 				_retorno.CodigoRetorno = int.Parse (parametroResponse.codigoRetorno);
@@ -330,7 +330,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 			ParametrosWS.consultarAtosVinculadosResponse parametroResponse = new ParametrosWS.consultarAtosVinculadosResponse();
 			parametroRequest.loginClient = _dadosUser.LoginClient.ToString();
 			parametroRequest.senhaClient = Tools.ToolManager.MD5Hash(_dadosUser.SenhaClient);
-			parametroRequest.codigoAto = _dadosParametros.CodigoAto.ToString();
+			parametroRequest.codigoAto = _dadosParametros.CodigoAto;
 
 			System.Net.ServicePointManager.Expect100Continue = false;
 			try {
@@ -452,7 +452,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 			System.Net.ServicePointManager.Expect100Continue = false;
 			parametroRequest.loginClient = _dadosUser.LoginClient.ToString();
 			parametroRequest.senhaClient = Tools.ToolManager.MD5Hash(_dadosUser.SenhaClient);
-			parametroRequest.codigoAto = _dadosParametros.CodigoAto.ToString();
+			parametroRequest.codigoAto = _dadosParametros.CodigoAto;
 			try {
 				System.Collections.ArrayList list = new System.Collections.ArrayList(parametroConsultaNotaPorAto.consultarNotasPorAto(parametroRequest));
 				_retornoXml = "";

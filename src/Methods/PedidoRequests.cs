@@ -187,8 +187,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
             if (_dadosProxy.UsaProxy)
             {
-                pedidoService.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                pedidoService.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                pedidoService.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                pedidoService.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
 
             sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.consultarPedidoSeloByCartorioAndStatusResquest pedidoResquest = new sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.consultarPedidoSeloByCartorioAndStatusResquest();
@@ -298,8 +298,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
             if (_dadosProxy.UsaProxy)
             {
-                pedidoService.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                pedidoService.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                pedidoService.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                pedidoService.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
 
             sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.emitirPedidoSeloEmergencialRequest pedidoResquest = new sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.emitirPedidoSeloEmergencialRequest();
@@ -375,8 +375,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
             if (_dadosProxy.UsaProxy)
             {
-                pedidoService.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                pedidoService.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                pedidoService.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                pedidoService.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
 
             sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.confirmarPedidoSeloCartorioRequest pedidoResquest = new sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.confirmarPedidoSeloCartorioRequest();
@@ -451,8 +451,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
             if (_dadosProxy.UsaProxy)
             {
-                pedidoService.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                pedidoService.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                pedidoService.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                pedidoService.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
 
             sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.pedidoExtraviadoCartorioRequest pedidoResquest = new sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.pedidoExtraviadoCartorioRequest();
@@ -528,8 +528,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
             if (_dadosProxy.UsaProxy)
             {
-                pedidoService.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                pedidoService.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                pedidoService.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                pedidoService.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
 
             sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.pedidoRecusadoCartorioRequest pedidoResquest = new sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.pedidoRecusadoCartorioRequest();
@@ -605,8 +605,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
             if (_dadosProxy.UsaProxy)
             {
-                pedidoService.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                pedidoService.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                pedidoService.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                pedidoService.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
 
             sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.cancelarPedidoSeloCartorioRequest pedidoResquest = new sisDajSeloWS.br.jus.selvevel.eselodes.PedidoWS.cancelarPedidoSeloCartorioRequest();

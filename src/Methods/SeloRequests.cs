@@ -71,8 +71,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             anexarTeorDoAtoResponse Resposta = new anexarTeorDoAtoResponse();
             ServicePointManager.Expect100Continue = false;
@@ -102,8 +102,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
 
             verificarEnvioTeorRequest Parametros = new verificarEnvioTeorRequest();
@@ -141,8 +141,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             gerarSeloComDajeRequest Parametros = new gerarSeloComDajeRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
@@ -209,8 +209,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             cancelarSeloRequest Parametros = new cancelarSeloRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
@@ -249,8 +249,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             ParametrosWSService WS = new ParametrosWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             consultarMotivoCancelamentoRequest Parametros = new consultarMotivoCancelamentoRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
@@ -298,8 +298,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             ParametrosWSService WS = new ParametrosWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             consultarMotivoIsencaoRequest Parametros = new consultarMotivoIsencaoRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
@@ -344,8 +344,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             transmitirSeloDeCartaoDeAssinaturaRequest Parametros = new transmitirSeloDeCartaoDeAssinaturaRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
@@ -422,8 +422,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             transmitirSeloDeReconhecimentoRequest Parametros = new transmitirSeloDeReconhecimentoRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
@@ -500,8 +500,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             transmitirSeloDeAutenticacaoRequest Parametros = new transmitirSeloDeAutenticacaoRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
@@ -574,8 +574,8 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             SeloWSService WS = new SeloWSService();
             if (_dadosProxy.UsaProxy)
             {
-                WS.Proxy = (IWebProxy)ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-                WS.Proxy.Credentials = (ICredentials)ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+                WS.Proxy = ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+                WS.Proxy.Credentials = ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
             }
             cadastrarEstoqueLocalRequest Parametros = new cadastrarEstoqueLocalRequest();
             ToolManager.setPropTrue(Parametros.GetType().GetProperties(), Parametros);
