@@ -287,8 +287,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 						xmlObj.WriteProcessingInstruction( "xml", @"version=""1.0"" encoding=""ISO-8859-1""");
 						xmlObj.WriteStartElement("Response");
 						xmlObj.WriteWhitespace("\n");
-						foreach(ParametrosWS.justificativaDajTransientResponse returnService in list) {
-							ParametrosWS.justificativaDajTransientResponse returnData = (ParametrosWS.justificativaDajTransientResponse) returnService;
+						foreach(ParametrosWS.justificativaDajTransientResponse returnData in list) {
 							if (_retorno.CodigoRetorno == 200) {
 								xmlObj.WriteStartElement("return");
 								xmlObj.WriteElementString("codigoRetorno",_retorno.CodigoRetorno.ToString());
@@ -342,8 +341,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 						xmlObj.WriteProcessingInstruction( "xml", @"version=""1.0"" encoding=""ISO-8859-1""");
 						xmlObj.WriteStartElement("Response");
 						xmlObj.WriteWhitespace("\n");
-						foreach(ParametrosWS.consultarAtosVinculadosResponse returnService in list) {
-							ParametrosWS.consultarAtosVinculadosResponse returnData = (ParametrosWS.consultarAtosVinculadosResponse) returnService;
+						foreach(ParametrosWS.consultarAtosVinculadosResponse returnData in list) {
 							_retorno.CodigoRetorno = int.Parse (returnData.codigoRetorno);
 							_retorno.MsgErro = returnData.msgErro;
 							if (returnData.codigoAtoVinculadoSpecified == false) {
@@ -401,10 +399,9 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 						xmlObj.WriteProcessingInstruction( "xml", @"version=""1.0"" encoding=""ISO-8859-1""");
 						xmlObj.WriteStartElement("Response");
 						xmlObj.WriteWhitespace("\n");
-						foreach(ParametrosWS.consultarNotaResponse returnService in list) {
-							_retorno.CodigoRetorno = int.Parse (returnService.codigoRetorno);
-							_retorno.MsgErro = returnService.msgErro;
-							ParametrosWS.consultarNotaResponse returnData = (ParametrosWS.consultarNotaResponse) returnService;
+						foreach(ParametrosWS.consultarNotaResponse returnData in list) {
+							_retorno.CodigoRetorno = int.Parse (returnData.codigoRetorno);
+							_retorno.MsgErro = returnData.msgErro;
 							if (_retorno.CodigoRetorno == 200) {
 								xmlObj.WriteStartElement("return");
 								xmlObj.WriteElementString("codigoRetorno",returnData.codigoRetorno);
@@ -462,10 +459,9 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 						xmlObj.WriteProcessingInstruction( "xml", @"version=""1.0"" encoding=""ISO-8859-1""");
 						xmlObj.WriteStartElement("Response");
 						xmlObj.WriteWhitespace("\n");
-						foreach(ParametrosWS.consultarNotasPorAtoResponse returnService in list) {
-							_retorno.CodigoRetorno = int.Parse (returnService.codigoRetorno);
-							_retorno.MsgErro = returnService.msgErro;
-							ParametrosWS.consultarNotasPorAtoResponse returnData = (ParametrosWS.consultarNotasPorAtoResponse) returnService;
+						foreach(ParametrosWS.consultarNotasPorAtoResponse returnData in list) {
+							_retorno.CodigoRetorno = int.Parse (returnData.codigoRetorno);
+							_retorno.MsgErro = returnData.msgErro;
 							if (_retorno.CodigoRetorno == 200) {
 								xmlObj.WriteStartElement("return");
 								xmlObj.WriteElementString("codigoRetorno",returnData.codigoRetorno);

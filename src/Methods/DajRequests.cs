@@ -501,12 +501,10 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
 
                         tw.WriteStartElement("Response");
                         tw.WriteWhitespace("\n");
-                        foreach (emitirDajeConsolidadoResponse resp in aObj)
+                        foreach (emitirDajeConsolidadoResponse response in aObj)
                         {
-                            _retorno.CodigoRetorno = int.Parse(resp.codigoRetorno);
-                            _retorno.MsgErro = resp.msgErro;
-
-                            emitirDajeConsolidadoResponse response = resp;
+                            _retorno.CodigoRetorno = int.Parse(response.codigoRetorno);
+                            _retorno.MsgErro = response.msgErro;
 
                             if (_retorno.CodigoRetorno == 200)
                             {
