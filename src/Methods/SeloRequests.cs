@@ -269,10 +269,10 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
                 _retorno.MsgErro = Resposta[0].msgErro;
                 if (_retorno.CodigoRetorno == 200)
                 {
-                    List<consultarMotivoCancelamentoResponse> Retorno = new List<consultarMotivoCancelamentoResponse>(Resposta);
-                    var ser = new XmlSerializer(Retorno.GetType());
+                    List<consultarMotivoCancelamentoResponse> Motivos = new List<consultarMotivoCancelamentoResponse>(Resposta);
+                    var ser = new XmlSerializer(Motivos.GetType());
                     StringWriter writer = new StringWriter();
-                    ser.Serialize(writer, Retorno);
+                    ser.Serialize(writer, Motivos);
                     stringXML = writer.ToString();
                 }
             }
@@ -316,11 +316,11 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
                 _retorno.MsgErro = Resposta[0].msgErro;
                 if (_retorno.CodigoRetorno == 200)
                 {
-                    List<consultarMotivoIsencaoResponse> Retorno = new List<consultarMotivoIsencaoResponse>(Resposta);
-                    Console.Write(Retorno.Count);
-                    var ser = new XmlSerializer(Retorno.GetType());
+                    List<consultarMotivoIsencaoResponse> Motivos = new List<consultarMotivoIsencaoResponse>(Resposta);
+                    Console.Write(Motivos.Count);
+                    var ser = new XmlSerializer(Motivos.GetType());
                     StringWriter writer = new StringWriter();
-                    ser.Serialize(writer, Retorno);
+                    ser.Serialize(writer, Motivos);
                     stringXML = writer.ToString();
                 }
             }
