@@ -370,12 +370,12 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 		}
 		
 		private ParametrosRequests getConsultarNota () {
-			ParametrosWS.ParametrosWSService parametroAtoVinculado = new ParametrosWS.ParametrosWSService();
+			ParametrosWS.ParametrosWSService parametroConsultaNota = new ParametrosWS.ParametrosWSService();
 
 			#region[usa proxy]
 			if (_dadosProxy.UsaProxy) {
-				parametroAtoVinculado.Proxy = Tools.ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
-				parametroAtoVinculado.Proxy.Credentials = Tools.ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
+				parametroConsultaNota.Proxy = Tools.ToolManager.getProxy(_dadosProxy.Servidor, _dadosProxy.Porta);
+				parametroConsultaNota.Proxy.Credentials = Tools.ToolManager.getCredential(_dadosProxy.Usuario, _dadosProxy.Senha);
 			}
 			#endregion
 
@@ -391,7 +391,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 
 			System.Net.ServicePointManager.Expect100Continue = false;
 			try {
-				System.Collections.ArrayList  list = new System.Collections.ArrayList(parametroAtoVinculado.consultarNota(parametroRequest));
+				System.Collections.ArrayList  list = new System.Collections.ArrayList(parametroConsultaNota.consultarNota(parametroRequest));
 				_retornoXml = "";
 				using (System.IO.StringWriter writerXML = new System.IO.StringWriter()) {
 					using (System.Xml.XmlTextWriter xmlObj = new System.Xml.XmlTextWriter(writerXML)) {
@@ -425,7 +425,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods {
 			} catch (Exception e) {
 				throw new Exception("Erro: " + e.Message);
 			} finally {
-				parametroAtoVinculado.Dispose();
+				parametroConsultaNota.Dispose();
 			}
 			return this;
 		}
