@@ -770,7 +770,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
         private string getDajSequencia(out DajRequests _saida)
         {
             _saida = this;
-            string _retorno = string.Empty;
+            string stringXML = string.Empty;
 
             DajeWSService wsDajlib = new DajeWSService();
             if (_dadosProxy.UsaProxy)
@@ -801,7 +801,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
                     StringWriter writer = new StringWriter();
                     serializer.Serialize(writer, wsResult);
 
-                    _retorno = writer.ToString();
+                    stringXML = writer.ToString();
                 }
             }
             catch (Exception e)
@@ -812,13 +812,13 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             {
                 wsDajlib.Dispose();
             }
-            return _retorno;
+            return stringXML;
         }
 
         private string consultaDajsNPg48(out DajRequests _saida)
         {
             _saida = this;
-            string _retorno = string.Empty;
+            string stringXML = string.Empty;
 
             DajeWSService wsDajlib = new DajeWSService();
             if (_dadosProxy.UsaProxy)
@@ -849,7 +849,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
                     StringWriter writer = new StringWriter();
                     serializer.Serialize(writer, wsResult);
 
-                    _retorno = writer.ToString();
+                    stringXML = writer.ToString();
                 }
                 else if (wsResult.listaDajs != null && wsResult.listaDajs.Length > 0)
                 {
@@ -859,7 +859,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
                     StringWriter writer = new StringWriter();
                     serializer.Serialize(writer, wsResult);
 
-                    _retorno = writer.ToString();
+                    stringXML = writer.ToString();
                 }
             }
             catch (Exception e)
@@ -870,7 +870,7 @@ namespace sisDajSeloWS.br.jus.selvevel.eselodes.Methods
             {
                 wsDajlib.Dispose();
             }
-            return _retorno;
+            return stringXML;
         }
 
         public DajRequests getDaj()
